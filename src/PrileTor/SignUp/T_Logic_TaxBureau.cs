@@ -1,0 +1,45 @@
+namespace PrileTor.SignUp
+{
+    using System;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
+    using System.Data.Entity;
+    using System.Data.Entity.Validation;
+
+    #region T_Logic_TaxBureau
+    /// <summary>
+    /// T_Logic_TaxBureau:税务局字典表
+    /// </summary>
+    [Table("T_Logic_TaxBureau")]
+    public class T_Logic_TaxBureau
+    {
+        public T_Logic_TaxBureau()
+        { }
+        [Key]
+        [Column("F_SN")]
+        [Display(Name = "F_SN")]
+        public Guid F_SN { get; set; }
+        [Column("F_ID")]
+        [Display(Name = "F_ID")]
+        public Int64 F_ID { get; set; }
+        /// <summary>
+        /// 地税局名称
+        /// </summary>
+        [Column("F_Name")]
+        [Display(Name = "F_Name")]
+        public String F_Name { get; set; }
+        /// <summary>
+        /// 排序
+        /// </summary>
+        [Column("F_SortID")]
+        [Display(Name = "F_SortID")]
+        public Int32 F_SortID { get; set; }
+        /// <summary>
+        /// 删除标记
+        /// </summary>
+        [Column("F_IsDel")]
+        [Display(Name = "F_IsDel")]
+        public Int32 F_IsDel { get; set; }
+    }
+    #endregion
+}

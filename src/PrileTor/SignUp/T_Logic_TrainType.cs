@@ -1,0 +1,51 @@
+namespace PrileTor.SignUp
+{
+    using System;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
+    using System.Data.Entity;
+    using System.Data.Entity.Validation;
+
+    #region T_Logic_TrainType
+    /// <summary>
+    /// T_Logic_TrainType:培训类型字典表
+    /// </summary>
+    [Table("T_Logic_TrainType")]
+    public class T_Logic_TrainType
+    {
+        public T_Logic_TrainType()
+        { }
+        [Key]
+        [Column("F_SN")]
+        [Display(Name = "F_SN")]
+        public Guid F_SN { get; set; }
+        [Column("F_ID")]
+        [Display(Name = "F_ID")]
+        public Int64 F_ID { get; set; }
+        /// <summary>
+        /// 类型名称
+        /// </summary>
+        [Column("F_TypeName")]
+        [Display(Name = "F_TypeName")]
+        public String F_TypeName { get; set; }
+        /// <summary>
+        /// 类型介绍
+        /// </summary>
+        [Column("F_Introduction")]
+        [Display(Name = "F_Introduction")]
+        public String F_Introduction { get; set; }
+        /// <summary>
+        /// 排序
+        /// </summary>
+        [Column("F_SortID")]
+        [Display(Name = "F_SortID")]
+        public Int32 F_SortID { get; set; }
+        /// <summary>
+        /// 删除标记
+        /// </summary>
+        [Column("F_IsDel")]
+        [Display(Name = "F_IsDel")]
+        public Int32 F_IsDel { get; set; }
+    }
+    #endregion
+}
