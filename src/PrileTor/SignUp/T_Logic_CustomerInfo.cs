@@ -10,15 +10,8 @@ namespace PrileTor.SignUp
     /// <summary>
     /// T_Logic_CustomerInfo:纳税人信息表
     /// </summary>
-    [Table("T_Logic_CustomerInfo")]
-    public class T_Logic_CustomerInfo
+    public partial class T_Logic_CustomerInfo
     {
-        public T_Logic_CustomerInfo()
-        { }
-        [Key]
-        [Column("F_SN")]
-        [Display(Name = "F_SN")]
-        public Guid F_SN { get; set; }
         /// <summary>
         /// 纳税人识别号
         /// </summary>

@@ -10,15 +10,8 @@ namespace PrileTor.SignUp
     /// <summary>
     /// T_Logic_Registration:纳税人报名信息表
     /// </summary>
-    [Table("T_Logic_Registration")]
-    public class T_Logic_Registration
+    public partial class T_Logic_Registration
     {
-        public T_Logic_Registration()
-        { }
-        [Key]
-        [Column("F_SN")]
-        [Display(Name = "F_SN")]
-        public Guid F_SN { get; set; }
         /// <summary>
         /// 报名费
         /// </summary>
@@ -133,12 +126,6 @@ namespace PrileTor.SignUp
         [Column("F_ExportDate")]
         [Display(Name = "F_ExportDate")]
         public Int64 F_ExportDate { get; set; }
-        /// <summary>
-        /// 删除标记
-        /// </summary>
-        [Column("F_IsDel")]
-        [Display(Name = "F_IsDel")]
-        public Int32 F_IsDel { get; set; }
         /// <summary>
         /// 上传确认，true已上传，false未上传
         /// </summary>

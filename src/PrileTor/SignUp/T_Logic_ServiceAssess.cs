@@ -10,11 +10,8 @@ namespace PrileTor.SignUp
     /// <summary>
     /// T_Logic_ServiceAssess:服务评价
     /// </summary>
-    [Table("T_Logic_ServiceAssess")]
-    public class T_Logic_ServiceAssess
+    public partial class T_Logic_ServiceAssess
     {
-        public T_Logic_ServiceAssess()
-        { }
         [Key]
         [Column("F_ID")]
         [Display(Name = "F_ID")]

@@ -10,11 +10,8 @@ namespace PrileTor.SignUp
     /// <summary>
     /// T_Logic_Street
     /// </summary>
-	[Table("T_Logic_Street")]
-    public class T_Logic_Street
+    public partial class T_Logic_Street
     {
-        public T_Logic_Street()
-        { }
         [Column("id")]
         [Display(Name = "id")]
         public Int32 id { get; set; }

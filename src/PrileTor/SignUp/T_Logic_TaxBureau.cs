@@ -10,24 +10,11 @@ namespace PrileTor.SignUp
     /// <summary>
     /// T_Logic_TaxBureau:税务局字典表
     /// </summary>
-    [Table("T_Logic_TaxBureau")]
-    public class T_Logic_TaxBureau
+    public partial class T_Logic_TaxBureau
     {
-        public T_Logic_TaxBureau()
-        { }
-        [Key]
-        [Column("F_SN")]
-        [Display(Name = "F_SN")]
-        public Guid F_SN { get; set; }
         [Column("F_ID")]
         [Display(Name = "F_ID")]
         public Int64 F_ID { get; set; }
-        /// <summary>
-        /// 地税局名称
-        /// </summary>
-        [Column("F_Name")]
-        [Display(Name = "F_Name")]
-        public String F_Name { get; set; }
         /// <summary>
         /// 排序
         /// </summary>

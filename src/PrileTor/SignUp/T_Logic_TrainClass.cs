@@ -10,18 +10,10 @@ namespace PrileTor.SignUp
     /// <summary>
     /// T_Logic_TrainClass:培训班字典表
     /// </summary>
-    [Table("T_Logic_TrainClass")]
-    public class T_Logic_TrainClass
+    public partial class T_Logic_TrainClass
     {
         public T_Logic_TrainClass()
         { F_Remark = ""; }
-        [Key]
-        [Column("F_SN")]
-        [Display(Name = "F_SN")]
-        public Guid F_SN { get; set; }
-        [Column("F_ID")]
-        [Display(Name = "F_ID")]
-        public Int64 F_ID { get; set; }
         /// <summary>
         /// 地税局
         /// </summary>
@@ -64,18 +56,6 @@ namespace PrileTor.SignUp
         [Column("F_Remark")]
         [Display(Name = "F_Remark")]
         public String F_Remark { get; set; }
-        /// <summary>
-        /// 排序
-        /// </summary>
-        [Column("F_SortID")]
-        [Display(Name = "F_SortID")]
-        public Int32 F_SortID { get; set; }
-        /// <summary>
-        /// 删除标记
-        /// </summary>
-        [Column("F_IsDel")]
-        [Display(Name = "F_IsDel")]
-        public Int32 F_IsDel { get; set; }
     }
     #endregion
 }

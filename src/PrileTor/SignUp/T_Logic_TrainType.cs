@@ -10,15 +10,8 @@ namespace PrileTor.SignUp
     /// <summary>
     /// T_Logic_TrainType:培训类型字典表
     /// </summary>
-    [Table("T_Logic_TrainType")]
-    public class T_Logic_TrainType
+    public partial class T_Logic_TrainType
     {
-        public T_Logic_TrainType()
-        { }
-        [Key]
-        [Column("F_SN")]
-        [Display(Name = "F_SN")]
-        public Guid F_SN { get; set; }
         [Column("F_ID")]
         [Display(Name = "F_ID")]
         public Int64 F_ID { get; set; }

@@ -10,18 +10,8 @@ namespace PrileTor.SignUp
     /// <summary>
     /// T_Logic_Update:更新信息
     /// </summary>
-	[Table("T_Logic_Update")]
-    public class T_Logic_Update
+    public partial class T_Logic_Update
     {
-        public T_Logic_Update()
-        { }
-        /// <summary>
-        /// ID
-        /// </summary>
-        [Key]
-        [Column("F_ID")]
-        [Display(Name = "F_ID")]
-        public Int32 F_ID { get; set; }
         /// <summary>
         /// 单位编码
         /// </summary>

@@ -11,33 +11,8 @@ namespace PrileTor.SignUp
     /// <summary>
     /// T_Logic_WXUserLinkCustomer:微信用户与平台普通用户关系信息
     /// </summary>
-    [Table("T_Logic_WXUserLinkCustomer")]
-    public class T_Logic_WXUserLinkCustomer
+    public partial class T_Logic_WXUserLinkCustomer
     {
-        public T_Logic_WXUserLinkCustomer()
-        { }
-        [Key]
-        [Column("F_SN")]
-        [Display(Name = "F_SN")]
-        public Guid F_SN { get; set; }
-        /// <summary>
-        /// 微信用户编号
-        /// </summary>
-        [Column("F_WXUserSN")]
-        [Display(Name = "F_WXUserSN")]
-        public Guid F_WXUserSN { get; set; }
-        /// <summary>
-        /// 普通用户编号
-        /// </summary>
-        [Column("F_CustomerSN")]
-        [Display(Name = "F_CustomerSN")]
-        public Guid F_CustomerSN { get; set; }
-        /// <summary>
-        /// 状态：1正常，0删除
-        /// </summary>
-        [Column("F_Status")]
-        [Display(Name = "F_Status")]
-        public Int32 F_Status { get; set; }
         /// <summary>
         /// 更新时间
         /// </summary>

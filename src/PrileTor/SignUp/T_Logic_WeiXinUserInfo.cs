@@ -10,15 +10,8 @@ namespace PrileTor.SignUp
     /// <summary>
     /// T_Logic_WeiXinUserInfo:微信用户信息
     /// </summary>
-    [Table("T_Logic_WeiXinUserInfo")]
-    public class T_Logic_WeiXinUserInfo
+    public partial class T_Logic_WeiXinUserInfo
     {
-        public T_Logic_WeiXinUserInfo()
-        { }
-        [Key]
-        [Column("F_SN")]
-        [Display(Name = "F_SN")]
-        public Guid F_SN { get; set; }
         /// <summary>
         /// 昵称
         /// </summary>

@@ -92,9 +92,6 @@ namespace PrileTor.SignUp
     [Table("T_Logic_TrainClass")]
     public partial class T_Logic_TrainClass
     {
-        public T_Logic_TrainClass()
-        {
-        }
         [Key]
         [Column("F_SN")]
         [Display(Name = "F_SN")]
