@@ -15,15 +15,15 @@ namespace PrileTor.SignUp
         /// <summary>
         /// 纳税人识别号
         /// </summary>
-        [Column("F_Dwbm")]
+        [NotMapped]
         [Display(Name = "F_Dwbm")]
-        public String F_Dwbm { get; set; }
+        public String F_Dwbm { get { return F_dwbm; } set { F_dwbm = value; } }
         /// <summary>
         /// 纳税人名称
         /// </summary>
-        [Column("F_Dwmc")]
+        [NotMapped]
         [Display(Name = "F_Dwmc")]
-        public String F_Dwmc { get; set; }
+        public String F_Dwmc { get { return F_dwmc; } set { F_dwmc = value; } }
         [Column("F_Cwdz")]
         [Display(Name = "F_Cwdz")]
         public String F_Cwdz { get; set; }

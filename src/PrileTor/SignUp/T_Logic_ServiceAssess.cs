@@ -13,7 +13,7 @@ namespace PrileTor.SignUp
     public partial class T_Logic_ServiceAssess
     {
         [Key]
-        [Column("F_ID")]
+        [Column("F_ID", Order = 1)]
         [Display(Name = "F_ID")]
         public Int32 F_ID { get; set; }
         /// <summary>

@@ -19,7 +19,7 @@ namespace PrileTor.SignUp
         /// Desc:代码
         /// </summary>
         [Key]
-        [Column("code")]
+        [Column("code", Order = 1)]
         [Display(Name = "code")]
         public String code { get; set; }
         /// <summary>

@@ -16,7 +16,7 @@ namespace PrileTor.SignUp
         {
         }
         [Key]
-        [Column("F_ID")]
+        [Column("F_ID", Order = 0)]
         [Display(Name = "F_ID")]
         public long F_ID { get; set; }
         /// <summary>

@@ -68,7 +68,7 @@ namespace PrileTor.SignUp
             /// SN
             /// </summary>
             [Key]
-            [Column("F_SN")]
+            [Column("F_SN", Order = 0)]
             [Display(Name = "F_SN")]
             public Guid F_SN { get; set; }
             /// <summary>
