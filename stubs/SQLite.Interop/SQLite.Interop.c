@@ -86,15 +86,21 @@ EXPORT int SId6deafdcc0c75049(sqlite3_stmt *stmt, int i, const void *value, int 
 EXPORT int SIde347320a2d725fa(sqlite3_stmt *stmt, int i, int value) { return sqlite3_bind_int(stmt, i, value); }
 EXPORT int SI46481015c7f49c68(sqlite3_stmt *stmt, int i, sqlite3_int64 value) { return sqlite3_bind_int64(stmt, i, value); }
 
-/* sqlite3_config (none, int and log forms): the arguments after op are handed on as they came */
+/* sqlite3_config in its three forms: no argument, an int, or a log callback and its user data */
 EXPORT int SIa069da76968b7553(int op, ...)
 {
+    int rc;
     va_list args;
     va_start(args, op);
-    void *first = va_arg(args, void *);
-    void *second = va_arg(args, void *);
+    if (op == SQLITE_CONFIG_LOG) {
+        void *callback = va_arg(args, void *);
+        rc = sqlite3_config(op, callback, va_arg(args, void *));
+    } else if (op <= SQLITE_CONFIG_SERIALIZED) /* 0 (no option) and the threading modes take no argument */
+        rc = sqlite3_config(op);
+    else
+        rc = sqlite3_config(op, va_arg(args, int));
     va_end(args);
-    return op == SQLITE_CONFIG_LOG ? sqlite3_config(op, first, second) : sqlite3_config(op, (int)(sqlite3_int64)first);
+    return rc;
 }
 
 /* sqlite3_libversion_number, sqlite3_busy_timeout, sqlite3_get_autocommit, sqlite3_stmt_readonly */
