@@ -92,7 +92,7 @@ create table T_Logic_WeiXinUserInfo (
     F_SN uniqueidentifier primary key,
     F_WXOpenId nvarchar,
     F_WXName nvarchar,
-    F_HeadImgUrl int,
+    F_HeadImgUrl nvarchar,
     F_Gender nvarchar,
     F_CreateDate bigint,
     F_Remark nvarchar

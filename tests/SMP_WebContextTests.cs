@@ -54,6 +54,7 @@ namespace PrileTor.Tests
         public void WeChatUsersAndCustomers()
         {
             var user = Filled<T_Logic_WeiXinUserInfo>();
+            user.F_HeadImgUrl = "https://thirdwx.qlogo.cn/mmopen/sample/132";
             var customer = Filled<T_Logic_CustomerInfo>();
             var link = Filled<T_Logic_WXUserLinkCustomer>();
             var signIn = Filled<T_Logic_CusSignIn>();

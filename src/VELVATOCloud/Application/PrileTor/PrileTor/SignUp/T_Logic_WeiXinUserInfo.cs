@@ -39,7 +39,7 @@ namespace PrileTor.SignUp
         /// </summary>
         [Column("F_HeadImgUrl")]
         [Display(Name = "F_HeadImgUrl")]
-        public int F_HeadImgUrl { get; set; }
+        public string F_HeadImgUrl { get; set; }
         /// <summary>
         /// 性别
         /// </summary>
